@@ -1,0 +1,12 @@
+using Talnetec.Core;
+using static Talnetec.Core.Maths;
+using Timing = Talnetec.Core.Timing;
+
+    public class MyClass : BaseParser
+{
+    public override float Calculate()
+    {
+            // Evaluated in double, then narrowed to float; t = 2 gives 10.3.
+            return (float)(0.3 + 5.000000f * t);
+    }
+}

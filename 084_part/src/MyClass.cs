@@ -1,0 +1,14 @@
+using Talnetec.Core;
+using Talnetec.Elements.Oscillators;
+using Talnetec.Elements.Options;
+using Talnetec.Elements.Filters;
+using Talnetec.Elements.Generators;
+
+public class MyClass : BaseParser
+{
+    public override float Calculate()
+    {
+        // The 23.0 literal makes this product double, whatever t and pi are.
+        return (float)s(t * pi * 23.0);
+    }
+}

@@ -1,0 +1,13 @@
+using Talnetec.Core;
+
+public class MyClass : BaseParser
+{
+    public override float Calculate()
+    {
+        return (float)y;
+    }
+    
+    public MyClass()
+    {
+    }
+}

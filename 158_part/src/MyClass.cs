@@ -1,0 +1,11 @@
+using Talnetec.Core;
+using Talnetec.Core.Types;
+
+public class MyClass : BaseParser
+{
+    public override float Calculate()
+    {
+        // Fixed rate; every call returns the same value regardless of state.
+        return 0.04f;
+    }
+}

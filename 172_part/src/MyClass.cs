@@ -1,0 +1,10 @@
+using Talnetec.Core;
+
+public class MyClass : BaseParser
+{
+    public override float Calculate() {
+        
+        // The explicit cast turns t into the float that Calculate must return.
+        return (float) t;
+    }
+}
