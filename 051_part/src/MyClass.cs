@@ -1,6 +1,4 @@
 using Talnetec.Core;
-using static Talnetec.Core.Maths;
-using Timing = Talnetec.Core.Timing;
 
     public class MyClass : BaseParser
 {

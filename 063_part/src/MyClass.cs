@@ -1,6 +1,5 @@
 using Talnetec.Core;
 using Talnetec;
-using Talnetec.Common;
 using System.Collections.Concurrent;
 
 public class MyClass : BaseParser

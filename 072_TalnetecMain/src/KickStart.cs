@@ -403,9 +403,6 @@ namespace Talnetec.Main
 						capture = true;
 						Int32.TryParse(arguments[i+1],out frameCounter);
 						Console.WriteLine("cc:" + frameCounter);
-						// The counter given is in output frames; it is multiplied by the blur
-						// count because internally it counts sub-frames.
-						frameCounter = (int)(frameCounter * Configuration.get().MotionBlurFrames);
 						i++;
 						break;
 					case "-f":
@@ -434,6 +431,10 @@ namespace Talnetec.Main
 			GetConfig(Configuration.get().Launcher);
 			if(capture)
 			{
+				// The counter given is in output frames; it is multiplied by the blur
+				// count (1 without blur) because internally it counts sub-frames.
+				float blur = Configuration.get().MotionBlurFrames;
+				frameCounter = (int)(frameCounter * (blur==0?1:blur));
 				if(!Directory.Exists(Kak.DemoDir + "/capture"))
 				{
 					Directory.CreateDirectory(Kak.DemoDir + "/capture");

@@ -1,5 +1,4 @@
 using Talnetec.Core;
-using Talnetec.Core.Instructions;
 
 public class MyClass : Talnetec.Core.BaseParser
 {

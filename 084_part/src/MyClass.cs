@@ -1,8 +1,4 @@
 using Talnetec.Core;
-using Talnetec.Elements.Oscillators;
-using Talnetec.Elements.Options;
-using Talnetec.Elements.Filters;
-using Talnetec.Elements.Generators;
 
 public class MyClass : BaseParser
 {

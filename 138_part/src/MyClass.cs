@@ -1,5 +1,3 @@
-using Supercluster;
-using Supercluster.KDTree;
 using System.Runtime.CompilerServices;
 using Talnetec.Core;
 

@@ -1,5 +1,4 @@
 using Talnetec.Core;
-using Talnetec.Core.Types;
 
 public class MyClass : BaseParser
 {

@@ -1,5 +1,4 @@
 using System;
-using Meadow.Grammer;
 using Talnetec.Core;
 
 

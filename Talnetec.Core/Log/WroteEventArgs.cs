@@ -1,0 +1,9 @@
+using System;
+
+namespace Talnetec.Core.Log
+{
+	public class WroteEventArgs : EventArgs
+	{
+		public string Line;
+	}
+}
