@@ -266,7 +266,9 @@ namespace Talnetec.Main
 				base.OnLoad(e);
 				
 				Title = "Get ready for the launch!";
-
+				// The window's first resize event comes after loading, so the loading screen's
+				// letterbox is set here.
+				OnResize(e);
 				LoadingScreen();
 			}
 			catch(Exception ex)
