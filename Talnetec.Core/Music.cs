@@ -23,7 +23,7 @@ namespace Talnetec.Core
 		int rate = 44100;
 		List<float[]> spectra = new List<float[]>();
 
-		public TimeSpan Length
+		TimeSpan Length
 		{
 			get { return TimeSpan.FromSeconds((double)samples.Length / channels / rate); }
 		}

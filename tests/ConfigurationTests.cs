@@ -21,6 +21,8 @@ namespace Talnetec.Tests
 			Assert.Equal(new[] { "images/*.png", "more/*.jpg" }, Configuration.get().TexturesLoadPath);
 			Assert.Equal(Color.Orange, Configuration.get().IndicatorColor);
 			Assert.Equal(new Rectangle(0, 0, 640, 360), Configuration.get().viewPort);
+			File.WriteAllText(Kak.DemoDir + "/configuration.xml", "<configuration><Fullscreen>true</Fullscreen></configuration>");
+			Assert.Equal("unknown configuration value : Fullscreen", Assert.Throws<Error>(() => Configuration.Load("configuration.xml")).Message);
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace Talnetec.Core.Log
 		public void Write(string line)
 		{
 			queue.Enqueue(name + ": " + line);
-			GeneralWroteEvent?.Invoke(this, new WroteEventArgs { Line = line });
+			GeneralWroteEvent?.Invoke(this, new WroteEventArgs());
 		}
 
 		public static void ProcessAllQueues()

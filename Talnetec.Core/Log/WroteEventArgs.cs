@@ -4,6 +4,5 @@ namespace Talnetec.Core.Log
 {
 	public class WroteEventArgs : EventArgs
 	{
-		public string Line;
 	}
 }
