@@ -36,8 +36,7 @@ namespace Talnetec.Core
 				try
 				{
 					item.Load();
-					lock (loaded)
-						loaded.Add(item);
+					loaded.Add(item);
 				}
 				catch (Exception e)
 				{
