@@ -64,6 +64,9 @@ namespace Talnetec.Tests
 			Assert.Equal("capture_00010.png", frames.First());
 			Assert.Equal($"capture_{9 + frames.Length:00000}.png", frames.Last());
 			Assert.InRange(frames.Length, 130, 140);
+			// the first image holds one sub-frame and is still as bright as the next, which holds two
+			int first = Demo.Pixel(dir + "/capture/" + frames[0], 0.5f, 0.5f).R;
+			Assert.InRange(first, Demo.Pixel(dir + "/capture/" + frames[1], 0.5f, 0.5f).R - 10, 255);
 		}
 
 		[Fact]

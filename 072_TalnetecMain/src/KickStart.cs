@@ -155,11 +155,12 @@ namespace Talnetec.Main
 				// Each frame adds 1/blur of itself to the accumulation buffer; only every blur-th
 				// frame is returned to the screen and swapped.
 				GL.Accum(AccumOp.Accum,1f/Configuration.get().MotionBlurFrames);
+				accumFrames++;
 				if(accumCount >= Configuration.get().MotionBlurFrames)
 				{
-					// Rescales by blur/accumCount to make up for a partial first batch, since
-					// accumCount starts at 10 rather than 0.
-					GL.Accum(AccumOp.Return,Configuration.get().MotionBlurFrames/accumCount);
+					// Rescales by blur/accumFrames, the sub-frames actually added, to make up for a
+					// partial first batch, since accumCount starts at 10 rather than 0.
+					GL.Accum(AccumOp.Return,Configuration.get().MotionBlurFrames/accumFrames);
 					if(capture)
 					  captureNow();
 					
@@ -170,6 +171,7 @@ namespace Talnetec.Main
 					// next batch would blend into it.
 					GL.Clear(ClearBufferMask.AccumBufferBit);
 					accumCount=0;
+					accumFrames=0;
 					lastframe = pos;
 				}
 				accumCount++;
