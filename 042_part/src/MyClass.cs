@@ -5,9 +5,7 @@ public class MyClass : BaseParser
 	public override  float  Calculate()
 	{
 		// Multiplies in double, then narrows to float; 250 gives 2.5.
-		var returnNode = 		(float)((( t * 0.01 )));
-		
-		return returnNode;
+		return (float)((( t * 0.01 )));
 	}
 
 }

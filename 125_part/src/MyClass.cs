@@ -4,7 +4,7 @@ public class MyClass : BaseParser
 {
     public override float Calculate()
     {
-        return (float)y;
+        return y;
     }
     
     public MyClass()

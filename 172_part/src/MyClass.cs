@@ -4,7 +4,6 @@ public class MyClass : BaseParser
 {
     public override float Calculate() {
         
-        // The explicit cast turns t into the float that Calculate must return.
-        return (float) t;
+        return t;
     }
 }
