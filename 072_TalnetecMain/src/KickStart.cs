@@ -28,7 +28,7 @@ namespace Talnetec.Main
 		public int accumFrames = 0;
         public float[] fpses = new float[400];
 		
-		TimeSpan old = new TimeSpan(0);
+		TimeSpan lastPos = new TimeSpan(0);
 		int same=0;
 		
 		int accumCount=10;
@@ -118,34 +118,34 @@ namespace Talnetec.Main
 			
 			if(capture)
 			{
-				float mmaf = Configuration.get().MotionBlurFrames;
+				float blur = Configuration.get().MotionBlurFrames;
 				// A blur count of 0 means no accumulation, so it counts as 1 to avoid dividing by
 				// zero.
-				mmaf = (mmaf==0)?1:mmaf;
+				blur = (blur==0)?1:blur;
 				// In capture mode the music clock follows the frame counter instead of real time,
 				// so each frame advances 1/(30*blur) s; with blur 4, frame 120 lands at 1 s.
-				Core.Core.Music.Pos = TimeSpan.FromSeconds(frameCounter / (30d*mmaf));
+				Core.Core.Music.Pos = TimeSpan.FromSeconds(frameCounter / (30d*blur));
 			}
 			// Counts frames on which the music position has not moved since the previous frame;
 			// the total is shown in the title.
-			if(Core.Core.Music.Pos.Ticks==old.Ticks)
+			if(Core.Core.Music.Pos.Ticks==lastPos.Ticks)
 				same++;
-			old = Core.Core.Music.Pos;
+			lastPos = Core.Core.Music.Pos;
 			TimeSpan pos = Core.Core.Music.Pos;
 			Core.Core.Music.UpdateSamples();
 			Core.Core.EffectManager.Draw(pos);
 			//based upon : http://www.opentk.com/forum/thread/200rd
 			fpses[frameCounter % fpses.Length] = (float)this.RenderFrequency;
-			float tmp = 0;
+			float fps = 0;
 			foreach (float x in fpses)
 			{
-				tmp += x;
+				fps += x;
 			}
-			tmp = (int)(tmp/fpses.Length);		
+			fps = (int)(fps/fpses.Length);		
 			
 			
 				Title = string.Format("Seconds: {0,-20}Time: {1,-20}FPS:{2} {3} {4}", 
-				          Core.Core.Music.Pos.TotalSeconds, pos, tmp,same,Context.VSync);
+				          Core.Core.Music.Pos.TotalSeconds, pos, fps,same,Context.VSync);
 			 
 			Core.Log.Logger.ProcessAllQueues();
 			

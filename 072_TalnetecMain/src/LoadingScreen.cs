@@ -13,7 +13,7 @@ namespace Talnetec.Main
 	{
 		public Thread mainThread;
 		public TextureFile Background;
-		public DateTime t2 = DateTime.Now;
+		public DateTime lastDraw = DateTime.Now;
 		public GameWindow GameWindow;
 		public float Progress;
 		
@@ -31,10 +31,10 @@ namespace Talnetec.Main
 
 			// Progress is counted on every write, but redrawing is limited to about once per 60
 			// ms.
-			if((DateTime.Now - t2) < TimeSpan.FromSeconds(0.06))
+			if((DateTime.Now - lastDraw) < TimeSpan.FromSeconds(0.06))
 				return;
 			
-			t2 = DateTime.Now;
+			lastDraw = DateTime.Now;
 			
 			Shader.UnBind();
 			GL.ClearColor(0f,0f,0f,0f);
